@@ -1,5 +1,5 @@
 using ElneNix.CALDemo.ModuleA.Core;
-using Microsoft.Practices.Unity;
+using Unity;
 using Microsoft.Practices.Composite.Events;
 using ElneNix.CALDemo.PageManager.Core;
 

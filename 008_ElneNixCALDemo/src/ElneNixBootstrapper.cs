@@ -1,6 +1,7 @@
 using System.Windows;
 using Microsoft.Practices.Composite.UnityExtensions;
 using Microsoft.Practices.Composite.Modularity;
+using Unity;
 
 namespace ElneNix.CALDemo
 {
