@@ -54,8 +54,7 @@ namespace Microsoft.Practices.Composite.Modularity
         {
             return Directory.GetFiles(_path, "*.dll")
                 .SelectMany(file => Assembly.LoadFrom(file).GetExportedTypes())
-                .Where(type => typeof(IModule).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract)
-                .ToList();
+                .Where(type => typeof(IModule).IsAssignableFrom(type) && type.IsClass && !type.IsAbstract);
         }
     }
 }
