@@ -5,10 +5,10 @@ namespace ElneNix.CALDemo.Modules.SettingsManager.Core
     /// </summary>
     public interface ISettingsManagerPresentationModel
     {
+        void SaveSettings();
         /// <summary>
         /// Typed default lookup by setting key.
         /// </summary>
-        void SaveSettings();
         T GetSettingDefaultValue<T>(string key);
     }
 }
